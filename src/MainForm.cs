@@ -49,12 +49,13 @@ namespace RegKeyDiff
 				// Check for a HKEY hive name
 				if (arg.ToUpper().StartsWith("HKEY_"))
 				{
-					// Text before the first backslash names the hive; a bare hive name with no
-					// backslash makes IndexOf return -1 and Substring throw.
-					RegistryKey arghive = HiveFromName(arg.ToUpper().Substring(0, arg.IndexOf(@"\")));
+					// Text before the first backslash names the hive; a bare hive name names the
+					// hive itself, with an empty subkey path.
+					String hivepath = arg.Contains(@"\") ? arg : arg + @"\";
+					RegistryKey arghive = HiveFromName(hivepath.ToUpper().Substring(0, hivepath.IndexOf(@"\")));
 					// Everything after the first backslash is the subkey path, for example
 					// "HKEY_CURRENT_USER\Software\X" gives "Software\X".
-					String argkey = arg.Substring(arg.IndexOf(@"\") + 1);
+					String argkey = hivepath.Substring(hivepath.IndexOf(@"\") + 1);
 
 					// The first HKEY argument fills key 1 and every later one overwrites key 2.
 					if (!key1selected)
@@ -164,15 +165,14 @@ namespace RegKeyDiff
 			// Load the values
 			foreach (String vname in key1.GetValueNames())
 			{
-				// Data is compared as text, so values of different kinds with equal ToString
-				// output count as identical, and a multi-string or binary value compares by its
-				// type name rather than its contents.
-				dictKey1Values.Add(vname, key1.GetValue(vname).ToString());
+				// Data is compared as text, so values of different kinds with equal text count
+				// as identical.
+				dictKey1Values.Add(vname, ValueText(key1.GetValue(vname)));
 			}
 
 			foreach (String vname in key2.GetValueNames())
 			{
-				dictKey2Values.Add(vname, key2.GetValue(vname).ToString());
+				dictKey2Values.Add(vname, ValueText(key2.GetValue(vname)));
 			}
 
 			// Iterate Key1
@@ -241,6 +241,20 @@ namespace RegKeyDiff
 					}
 				}
 			}
+		}
+
+		// A multi-string shows its strings and a binary value its bytes in hex
+		String ValueText(Object data)
+		{
+			if (data is String[])
+			{
+				return String.Join(" ", (String[])data);
+			}
+			if (data is byte[])
+			{
+				return BitConverter.ToString((byte[])data).Replace("-", " ");
+			}
+			return data.ToString();
 		}
 
 		private void DeselectAll(ListView lv)
@@ -342,9 +356,8 @@ namespace RegKeyDiff
 				foreach (ListViewItem lvi in lvKey1Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					// The displayed text is written back with the source value's kind, so the copy
-					// is exact only for kinds whose data round-trips through ToString.
-					String valuedata = lvi.SubItems[1].Text;
+					// The source key's own value is copied with its kind, unexpanded.
+					Object valuedata = Key1Hive.OpenSubKey(Key1Path).GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
 					Microsoft.Win32.RegistryValueKind key1VarKind = Key1Hive.OpenSubKey(Key1Path).GetValueKind(valuename);
 					Key2Hive.OpenSubKey(Key2Path, true).SetValue(valuename, valuedata, key1VarKind);
@@ -362,7 +375,7 @@ namespace RegKeyDiff
 				foreach (ListViewItem lvi in lvKey2Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					String valuedata = lvi.SubItems[1].Text;
+					Object valuedata = Key2Hive.OpenSubKey(Key2Path).GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
 					Microsoft.Win32.RegistryValueKind key2VarKind = Key2Hive.OpenSubKey(Key2Path).GetValueKind(valuename);
 					Key1Hive.OpenSubKey(Key1Path, true).SetValue(valuename, valuedata, key2VarKind);
