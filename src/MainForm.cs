@@ -53,6 +53,11 @@ namespace RegKeyDiff
 					// hive itself, with an empty subkey path.
 					String hivepath = arg.Contains(@"\") ? arg : arg + @"\";
 					RegistryKey arghive = HiveFromName(hivepath.ToUpper().Substring(0, hivepath.IndexOf(@"\")));
+					// An argument that names no known hive is skipped, like any other argument
+					if (arghive == null)
+					{
+						continue;
+					}
 					// Everything after the first backslash is the subkey path, for example
 					// "HKEY_CURRENT_USER\Software\X" gives "Software\X".
 					String argkey = hivepath.Substring(hivepath.IndexOf(@"\") + 1);
@@ -174,6 +179,8 @@ namespace RegKeyDiff
 			{
 				dictKey2Values.Add(vname, ValueText(key2.GetValue(vname)));
 			}
+			key1.Close();
+			key2.Close();
 
 			// Iterate Key1
 			foreach (String key1set in dictKey1Values.Keys)
@@ -356,11 +363,19 @@ namespace RegKeyDiff
 				foreach (ListViewItem lvi in lvKey1Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					// The source key's own value is copied with its kind, unexpanded.
-					Object valuedata = Key1Hive.OpenSubKey(Key1Path).GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+					// The source key's own value is copied with its kind, unexpanded; a value that
+					// the source key lacks is skipped.
+					RegistryKey source = Key1Hive.OpenSubKey(Key1Path);
+					Object valuedata = source.GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
-					Microsoft.Win32.RegistryValueKind key1VarKind = Key1Hive.OpenSubKey(Key1Path).GetValueKind(valuename);
-					Key2Hive.OpenSubKey(Key2Path, true).SetValue(valuename, valuedata, key1VarKind);
+					if (valuedata != null)
+					{
+						Microsoft.Win32.RegistryValueKind key1VarKind = source.GetValueKind(valuename);
+						RegistryKey target = Key2Hive.OpenSubKey(Key2Path, true);
+						target.SetValue(valuename, valuedata, key1VarKind);
+						target.Close();
+					}
+					source.Close();
 				}
 				// Refreshing moves copied values into the identical lists and keeps both sides'
 				// rows aligned again.
@@ -375,10 +390,17 @@ namespace RegKeyDiff
 				foreach (ListViewItem lvi in lvKey2Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					Object valuedata = Key2Hive.OpenSubKey(Key2Path).GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+					RegistryKey source = Key2Hive.OpenSubKey(Key2Path);
+					Object valuedata = source.GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
-					Microsoft.Win32.RegistryValueKind key2VarKind = Key2Hive.OpenSubKey(Key2Path).GetValueKind(valuename);
-					Key1Hive.OpenSubKey(Key1Path, true).SetValue(valuename, valuedata, key2VarKind);
+					if (valuedata != null)
+					{
+						Microsoft.Win32.RegistryValueKind key2VarKind = source.GetValueKind(valuename);
+						RegistryKey target = Key1Hive.OpenSubKey(Key1Path, true);
+						target.SetValue(valuename, valuedata, key2VarKind);
+						target.Close();
+					}
+					source.Close();
 				}
 				CompareKeys();
 			}

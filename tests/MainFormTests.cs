@@ -207,27 +207,35 @@ namespace RegKeyDiff.Tests
 			MainForm form = ShowForm();
 			CompareKeys(form);
 
-			// Key 1 to key 2: a multi-string and an expandable string
+			// Key 1 to key 2: a multi-string and an expandable string, and a value that key 1 lacks
 			ListView left = Field<ListView>(form, "lvKey1Differences");
 			foreach (ListViewItem row in left.Items)
 			{
-				row.Selected = row.Text == "multi" || row.Text == "exp";
+				row.Selected = row.Text == "multi" || row.Text == "exp" || row.Text == "onlyB";
 			}
 			left.ContextMenuStrip.Items[0].PerformClick();
+			// Mono's registry shows what the form wrote and closed to keys opened afterwards
+			B = Registry.CurrentUser.OpenSubKey(TestPath + @"\B");
 			Assert.Equal(RegistryValueKind.MultiString, B.GetValueKind("multi"));
 			Assert.Equal(new String[] { "p", "q" }, B.GetValue("multi"));
 			Assert.Equal(RegistryValueKind.ExpandString, B.GetValueKind("exp"));
 			Assert.Equal(@"%HOME%\x", B.GetValue("exp", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
 
-			// Key 2 to key 1: a binary value
+			// Key 2 to key 1: a binary value, and a value that key 2 lacks
 			ListView right = Field<ListView>(form, "lvKey2Differences");
-			right.Items.Cast<ListViewItem>().First(r => r.Text == "bin").Selected = true;
+			foreach (ListViewItem row in right.Items)
+			{
+				row.Selected = row.Text == "bin" || row.Text == "onlyA";
+			}
 			right.ContextMenuStrip.Items[0].PerformClick();
+			A = Registry.CurrentUser.OpenSubKey(TestPath + @"\A");
 			Assert.Equal(RegistryValueKind.Binary, A.GetValueKind("bin"));
 			Assert.Equal(new byte[] { 1, 2, 3 }, A.GetValue("bin"));
 
 			Assert.Equal(new String[] { "bin", "exp", "multi", "same" }, Rows(form, "lvKey2Identical").Select(r => r.Split('=')[0]).OrderBy(n => n));
 			Assert.Equal(4, Rows(form, "lvKey1Identical").Length);
+			// Values that the source lacks are skipped, and stay where they were
+			Assert.Equal(new String[] { "diff=1", "onlyA=a", "onlyB=Missing Completely (red)" }, Rows(form, "lvKey1Differences").OrderBy(r => r));
 			form.Close();
 		}
 
