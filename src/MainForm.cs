@@ -360,23 +360,23 @@ namespace RegKeyDiff
 		{
 			if (lvKey1Differences.SelectedItems.Count > 0)
 			{
+				// The source key's own values are copied with their kinds, unexpanded; a value that
+				// the source key lacks is skipped.
+				RegistryKey source = Key1Hive.OpenSubKey(Key1Path);
+				RegistryKey target = Key2Hive.OpenSubKey(Key2Path, true);
 				foreach (ListViewItem lvi in lvKey1Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					// The source key's own value is copied with its kind, unexpanded; a value that
-					// the source key lacks is skipped.
-					RegistryKey source = Key1Hive.OpenSubKey(Key1Path);
 					Object valuedata = source.GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
 					if (valuedata != null)
 					{
 						Microsoft.Win32.RegistryValueKind key1VarKind = source.GetValueKind(valuename);
-						RegistryKey target = Key2Hive.OpenSubKey(Key2Path, true);
 						target.SetValue(valuename, valuedata, key1VarKind);
-						target.Close();
 					}
-					source.Close();
 				}
+				source.Close();
+				target.Close();
 				// Refreshing moves copied values into the identical lists and keeps both sides'
 				// rows aligned again.
 				CompareKeys();
@@ -387,21 +387,21 @@ namespace RegKeyDiff
 		{
 			if (lvKey2Differences.SelectedItems.Count > 0)
 			{
+				RegistryKey source = Key2Hive.OpenSubKey(Key2Path);
+				RegistryKey target = Key1Hive.OpenSubKey(Key1Path, true);
 				foreach (ListViewItem lvi in lvKey2Differences.SelectedItems)
 				{
 					String valuename = lvi.Text;
-					RegistryKey source = Key2Hive.OpenSubKey(Key2Path);
 					Object valuedata = source.GetValue(valuename, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 
 					if (valuedata != null)
 					{
 						Microsoft.Win32.RegistryValueKind key2VarKind = source.GetValueKind(valuename);
-						RegistryKey target = Key1Hive.OpenSubKey(Key1Path, true);
 						target.SetValue(valuename, valuedata, key2VarKind);
-						target.Close();
 					}
-					source.Close();
 				}
+				source.Close();
+				target.Close();
 				CompareKeys();
 			}
 		}
