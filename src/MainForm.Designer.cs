@@ -385,7 +385,7 @@ namespace RegKeyDiff
 			this.rcKey2Diff.ImageScalingSize = new System.Drawing.Size(24, 24);
 			this.rcKey2Diff.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.copyToKey1ToolStripMenuItem});
-			this.rcKey2Diff.Name = "rcKey1Diff";
+			this.rcKey2Diff.Name = "rcKey2Diff";
 			this.rcKey2Diff.Size = new System.Drawing.Size(218, 34);
 			// 
 			// copyToKey1ToolStripMenuItem
@@ -393,7 +393,7 @@ namespace RegKeyDiff
 			this.copyToKey1ToolStripMenuItem.Name = "copyToKey1ToolStripMenuItem";
 			this.copyToKey1ToolStripMenuItem.Size = new System.Drawing.Size(217, 30);
 			this.copyToKey1ToolStripMenuItem.Text = "← Copy to Key 1";
-			this.copyToKey1ToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.copyToKey1ToolStripMenuItem.Click += new System.EventHandler(this.copyToKey1ToolStripMenuItem_Click);
 			// 
 			// MainForm
 			// 

@@ -383,7 +383,7 @@ namespace RegKeyDiff
 			}
 		}
 
-		private void toolStripMenuItem1_Click(object sender, EventArgs e)
+		private void copyToKey1ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (lvKey2Differences.SelectedItems.Count > 0)
 			{
