@@ -99,7 +99,7 @@ namespace RegKeyDiff
 			DialogResult result = frm.ShowDialog(this);
 			if (result == DialogResult.OK)
 			{
-				lSelectedKey1.Text = String.Format(@"{0}\{1}", frm.Hive.ToString(), frm.Key);
+				lSelectedKey1.Text = String.Format(@"{0}\{1}", frm.Hive, frm.Key);
 				Key1Hive = frm.Hive;
 				Key1Path = frm.Key;
 				// A comparison needs both labels filled, which happens only after each side has
@@ -120,7 +120,7 @@ namespace RegKeyDiff
 			DialogResult result = frm.ShowDialog(this);
 			if (result == DialogResult.OK)
 			{
-				lSelectedKey2.Text = String.Format(@"{0}\{1}", frm.Hive.ToString(), frm.Key);
+				lSelectedKey2.Text = String.Format(@"{0}\{1}", frm.Hive, frm.Key);
 				Key2Hive = frm.Hive;
 				Key2Path = frm.Key;
 				if (lSelectedKey1.Text != String.Empty && lSelectedKey2.Text != String.Empty)
@@ -371,8 +371,8 @@ namespace RegKeyDiff
 
 					if (valuedata != null)
 					{
-						Microsoft.Win32.RegistryValueKind key1VarKind = source.GetValueKind(valuename);
-						target.SetValue(valuename, valuedata, key1VarKind);
+						RegistryValueKind key1ValueKind = source.GetValueKind(valuename);
+						target.SetValue(valuename, valuedata, key1ValueKind);
 					}
 				}
 				source.Close();
@@ -396,8 +396,8 @@ namespace RegKeyDiff
 
 					if (valuedata != null)
 					{
-						Microsoft.Win32.RegistryValueKind key2VarKind = source.GetValueKind(valuename);
-						target.SetValue(valuename, valuedata, key2VarKind);
+						RegistryValueKind key2ValueKind = source.GetValueKind(valuename);
+						target.SetValue(valuename, valuedata, key2ValueKind);
 					}
 				}
 				source.Close();
