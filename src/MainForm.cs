@@ -183,28 +183,28 @@ namespace RegKeyDiff
 			key2.Close();
 
 			// Iterate Key1
-			foreach (String key1set in dictKey1Values.Keys)
+			foreach (String vname in dictKey1Values.Keys)
 			{
 				ListViewItem key1lvi = new ListViewItem();
 				ListViewItem key2lvi = new ListViewItem();
-				key2lvi.Text = key1lvi.Text = key1set;
-				key1lvi.SubItems.Add(dictKey1Values[key1set]);
+				key2lvi.Text = key1lvi.Text = vname;
+				key1lvi.SubItems.Add(dictKey1Values[vname]);
 
 				// Check key2 contains a value with this name
-				if (!dictKey2Values.ContainsKey(key1set))
+				if (!dictKey2Values.ContainsKey(vname))
 				{
 					// The placeholder is added to the key 2 dictionary so the equality check below
 					// can index it, and so the key 2 loop later skips this name instead of listing
 					// it a second time.
-					dictKey2Values.Add(key1set, "Missing Completely");
+					dictKey2Values.Add(vname, "Missing Completely");
 					key2lvi.BackColor = Color.Red;
 					key2lvi.ForeColor = Color.White;
 				}
-				key2lvi.SubItems.Add(dictKey2Values[key1set]);
+				key2lvi.SubItems.Add(dictKey2Values[vname]);
 
 				// A value missing from key 2 has the placeholder as its data, so it lands in the
 				// differences list unless key 1 holds that exact text.
-				if (dictKey1Values[key1set] == dictKey2Values[key1set])
+				if (dictKey1Values[vname] == dictKey2Values[vname])
 				{
 					lvKey1Identical.Items.Add(key1lvi);
 					lvKey2Identical.Items.Add(key2lvi);
@@ -217,26 +217,26 @@ namespace RegKeyDiff
 			}
 
 			// Iterate key2 for extra values
-			foreach (String key2set in dictKey2Values.Keys)
+			foreach (String vname in dictKey2Values.Keys)
 			{
 				ListViewItem key1lvi = new ListViewItem();
 				ListViewItem key2lvi = new ListViewItem();
-				key2lvi.Text = key1lvi.Text = key2set;
-				key2lvi.SubItems.Add(dictKey2Values[key2set]);
+				key2lvi.Text = key1lvi.Text = vname;
+				key2lvi.SubItems.Add(dictKey2Values[vname]);
 
 				// Check if key1's values contained this value name
-				if (!dictKey1Values.ContainsKey(key2set))
+				if (!dictKey1Values.ContainsKey(vname))
 				{
 					// Only names absent from key 1 are handled here; names present in both were
 					// already placed by the key 1 loop, so rows stay paired by index across the
 					// left and right lists.
-					dictKey1Values.Add(key2set, "Missing Completely");
+					dictKey1Values.Add(vname, "Missing Completely");
 					key1lvi.BackColor = Color.Red;
 					key1lvi.ForeColor = Color.White;
-					key1lvi.SubItems.Add(dictKey1Values[key2set]);
+					key1lvi.SubItems.Add(dictKey1Values[vname]);
 					// Both sides list the name for this row, with the placeholder standing in for
 					// key 1's data.
-					if (dictKey1Values[key2set] == dictKey2Values[key2set])
+					if (dictKey1Values[vname] == dictKey2Values[vname])
 					{
 						lvKey1Identical.Items.Add(key1lvi);
 						lvKey2Identical.Items.Add(key2lvi);
